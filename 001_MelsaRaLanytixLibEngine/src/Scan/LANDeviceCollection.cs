@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+
+namespace MelsaRa.Lanytix.LibEngine.Scan
+{
+    [Serializable]
+    public class LANDeviceCollection : List<LANDevice>
+    {
+    }
+}
