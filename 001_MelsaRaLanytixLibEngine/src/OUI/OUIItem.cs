@@ -20,7 +20,7 @@ namespace MelsaRa.Lanytix.LibEngine.OUI
         /// </summary>
         public bool IsMatch(string mac)
         {
-            return !string.IsNullOrEmpty(Prefix) && mac.StartsWith(Prefix, StringComparison.OrdinalIgnoreCase);
+            return mac.StartsWith(Prefix, StringComparison.OrdinalIgnoreCase);
         }
     }
 }
