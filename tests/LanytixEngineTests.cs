@@ -24,7 +24,7 @@ namespace MelsaRa.Tests
         [Fact]
         public void SettingsComeBackFromTheFile()
         {
-            var settings = new Settings { IPRangeFrom = IPAddress.Parse("10.0.0.1"), IPRangeTo = IPAddress.Parse("10.0.0.9"), PingTimeOut = 5, UseARP = false };
+            var settings = new Settings { IPRangeFrom = IPAddress.Parse("10.0.0.1"), IPRangeTo = IPAddress.Parse("10.0.0.9"), PingTimeOut = 5, PingMaxRetries = 1, UseARP = false };
             settings.IPRangeList.AddRange(new[]
             {
                 new IPRange(IPAddress.Parse("10.0.0.1"), IPAddress.Parse("10.0.0.5")),
@@ -38,6 +38,7 @@ namespace MelsaRa.Tests
             Assert.Equal(new[] { "10.0.0.1", "10.0.1.5" }, new[] { loaded.IPRangeList[0].From.ToString(), loaded.IPRangeList[1].To.ToString() });
             Assert.Equal(2, loaded.LANDevices.Count);
             Assert.Equal(10, loaded.PingTimeOut);
+            Assert.Equal(1, loaded.PingMaxRetries);
             Assert.False(loaded.UseARP);
             Assert.NotNull(loaded.DevicesDataGridSettings);
             Assert.Same(loaded.IPRangeList, ((Settings)loaded.Clone()).IPRangeList);

@@ -22,6 +22,12 @@ namespace MelsaRa.Tests
             Assert.Equal((drive.TotalSize - drive.AvailableFreeSpace) * 100 / drive.TotalSize, drive.PercentageOccupied);
             Assert.Contains(root, drive.Description);
 
+            var changed = new System.Collections.Generic.List<string>();
+            drive.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            drive.VolumeLabel = "stale";
+            drive.Refresh();
+            Assert.Contains(changed, name => string.IsNullOrEmpty(name) || name == nameof(DiskDrive.Description));
+
             var empty = new DiskDrive();
             empty.Refresh();
             Assert.False(empty.IsReady);
@@ -40,6 +46,7 @@ namespace MelsaRa.Tests
             var unchanged = new DrivePath();
             unchanged.SetPath(current.Name + "Photos");
             Assert.Equal(current.Name + "Photos", DiskDrive.RelocateDevice(unchanged));
+            Assert.Equal(current.Name + "Photos", DiskDrive.RelocatePath(current.Name + "Photos", "Photos"));
         }
 
         [Fact]

@@ -13,6 +13,7 @@ namespace MelsaRa.Lanytix.LibEngine.Logic
     [XmlRoot("Configuration", Namespace = "https://www.vendor.example")]
     public class Settings : ICloneable
     {
+        private const int PingMaxRetriesMinimum = 1;
         private const int PingTimeOutMinimum = 10;
         private System.Net.IPAddress _IPRangeFrom;
         private System.Net.IPAddress _IPRangeTo;
@@ -58,7 +59,7 @@ namespace MelsaRa.Lanytix.LibEngine.Logic
         public int PingMaxRetries
         {
             get { return _PingMaxRetries; }
-            set { _PingMaxRetries = value > PingMaxRetries ? value : PingMaxRetries; }
+            set { _PingMaxRetries = value > PingMaxRetriesMinimum ? value : PingMaxRetriesMinimum; }
         }
         /// <summary>
         /// Values up to 10 become 10: 5 is stored as 10 and 11 stays 11. Loading XML passes through

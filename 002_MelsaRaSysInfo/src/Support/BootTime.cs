@@ -26,14 +26,18 @@ namespace MelsaRa.SysInfo.Support
             {
                 try
                 {
-                    ManagementObjectSearcher query = new ManagementObjectSearcher(new SelectQuery("SELECT LastBootUpTime FROM Win32_OperatingSystem WHERE Primary='true'"));
+                    using ManagementObjectSearcher query = new ManagementObjectSearcher(new SelectQuery("SELECT LastBootUpTime FROM Win32_OperatingSystem WHERE Primary='true'"));
+                    using ManagementObjectCollection results = query.Get();
 
-                    foreach (ManagementObject mo in query.Get())
+                    foreach (ManagementObject mo in results)
                     {
-                        // LastBootUpTime comes back as a DMTF datetime string, which
-                        // ManagementDateTimeConverter turns into a local DateTime.
-                        DateTime dateTime = ManagementDateTimeConverter.ToDateTime(mo.Properties["LastBootUpTime"].Value.ToString());
-                        return String.Format(Lib.Properties.Resources.Info_StartTime_Template, dateTime);
+                        using (mo)
+                        {
+                            // LastBootUpTime comes back as a DMTF datetime string, which
+                            // ManagementDateTimeConverter turns into a local DateTime.
+                            DateTime dateTime = ManagementDateTimeConverter.ToDateTime(mo.Properties["LastBootUpTime"].Value.ToString());
+                            return String.Format(Lib.Properties.Resources.Info_StartTime_Template, dateTime);
+                        }
                     }
                 }
                 catch { }
@@ -52,7 +56,7 @@ namespace MelsaRa.SysInfo.Support
             {
                 try
                 {
-                    RegistryKey powerKey = Registry.LocalMachine.OpenSubKey(REGISTRY_POWER_KEY, false);
+                    using RegistryKey powerKey = Registry.LocalMachine.OpenSubKey(REGISTRY_POWER_KEY, false);
 
                     if (powerKey.GetValue(REGISTRY_FWPOSTTIME_VALUE) is object fwPostTime && powerKey.GetValue(REGISTRY_TOTALHIBERNATETIME_VALUE) is object totalHibernateTime)
                     {

@@ -142,9 +142,9 @@ namespace MelsaRa.SysInfo.Support
         {
             get
             {
-                // Both sizes must be non-zero. Init sets both to zero when the drive is not ready
-                // or cannot be read.
-                return (AvailableFreeSpace != 0 && TotalSize != 0);
+                // Init sets both sizes to zero when the drive is not ready or cannot be read. A full
+                // drive has no free space but still a total size, so only the total size counts.
+                return TotalSize != 0;
             }
         }
 
@@ -243,8 +243,8 @@ namespace MelsaRa.SysInfo.Support
         #region "methods"
 
         /// <summary>
-        /// Re-reads the drive by its stored name. An instance built with no DriveInfo has an empty
-        /// name and is left unchanged.
+        /// Re-reads the drive by its stored name and tells bound views that every property may have
+        /// changed. An instance built with no DriveInfo has an empty name and is left unchanged.
         /// </summary>
         public void Refresh()
         {
@@ -254,6 +254,7 @@ namespace MelsaRa.SysInfo.Support
             }
 
             Init(new DriveInfo(Name));
+            RaisePropertyChanged(String.Empty);
         }
 
         /// <summary>Initializes the specified drive information.</summary>
@@ -454,7 +455,7 @@ namespace MelsaRa.SysInfo.Support
                 return String.Empty;
             }
 
-            return origPathname.Replace(origTarget?.DiskDrive?.Name, testTarget?.DiskDrive?.Name);
+            return origPathname.Replace(origTarget?.DiskDrive?.Name, testTarget?.DiskDrive?.Name ?? origTarget.DiskDrive.Name);
         }
 
         #endregion "methods"
