@@ -19,12 +19,11 @@ namespace MelsaRa.Lanytix.LibEngine.Logic
             {
                 if (Count == 0)
                 {
-                    IPRange iPRange = new IPRange(from ?? LocalIPAddress.GetLocalIPAddress(1), to ?? LocalIPAddress.GetLocalIPAddress(254));
-                    Add(iPRange);
+                    Add(new IPRange(from ?? LocalIPAddress.GetLocalIPAddress(1), to ?? LocalIPAddress.GetLocalIPAddress(254)));
                 }
                 return true;
             }
-            catch { return false; };
+            catch { return false; }
         }
 
         /// <summary>

@@ -109,6 +109,6 @@ namespace MelsaRa.Lanytix.LibEngine.Logic
         /// This is a shallow copy. The clone shares the IPRangeList, LANDevices and
         /// DevicesDataGridSettings instances with the original, so changing one list changes both.
         /// </summary>
-        public object Clone() => (Settings)MemberwiseClone();
+        public object Clone() => MemberwiseClone();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -14,11 +13,7 @@ namespace MelsaRa.Lanytix.LibEngine.OUI
         {
             try
             {
-                Assembly assembly;
-
-                assembly = IntrospectionExtensions.GetTypeInfo(typeof(OUIItem)).Assembly;
-
-                using (Stream stream = assembly.GetManifestResourceStream("MelsaRa.Lanytix.LibEngine.OUI.oui.xml"))
+                using (Stream stream = typeof(OUIItem).Assembly.GetManifestResourceStream("MelsaRa.Lanytix.LibEngine.OUI.oui.xml"))
                 {
                     var serializer = new XmlSerializer(typeof(OUICollection));
                     // A null resolver stops the reader fetching external entities or DTDs the
