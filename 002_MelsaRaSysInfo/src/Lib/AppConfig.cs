@@ -20,7 +20,7 @@ namespace MelsaRa.SysInfo.Lib
             }
         }
 
-        public static readonly long TextSize = 12;
+        public static readonly long TextSize = (int)TextSizeEnum.Large;
 
         /// <summary>
         /// Stored as the numeric enum value, so Full gives 100.
