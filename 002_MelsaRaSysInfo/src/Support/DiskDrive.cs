@@ -310,7 +310,7 @@ namespace MelsaRa.SysInfo.Support
         /// </returns>
         public static ObservableCollection<DiskDrive> GetAllDiskDrives()
         {
-            ObservableCollection<DiskDrive> dd = new ObservableCollection<DiskDrive>();
+            ObservableCollection<DiskDrive> drives = new ObservableCollection<DiskDrive>();
 
             // Not-ready drives are still listed. They carry zero sizes and an empty label.
             foreach (DriveInfo driveInfo in DriveInfo.GetDrives())
@@ -320,11 +320,11 @@ namespace MelsaRa.SysInfo.Support
                 // Do not include CD-ROM
                 if (drive.DriveType != DriveType.CDRom)
                 {
-                    dd.Add(drive);
+                    drives.Add(drive);
                 }
             }
 
-            return dd;
+            return drives;
         }
 
         /// <summary>
